@@ -146,7 +146,7 @@ namespace TalroLia
             // 0, so the story begins again next time.
             if (Controlador.Control.c == 0x25)
             {
-                new Form1().Show();
+                new Form5().Show();
                 base.Hide();
                 Controlador.Control.c = 0;
             }
@@ -177,16 +177,16 @@ namespace TalroLia
 
         private void Form2_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Form1 is only hidden or shown, never closed here, so closing this window ends the
+            // Form5 is only hidden or shown, never closed here, so closing this window ends the
             // whole application.
             Application.Exit();
         }
 
         private void Form2_KeyUp(object sender, KeyEventArgs e)
         {
-            // A new Form1 is created on every key release, but it is shown only for Escape or for
+            // A new Form5 is created on every key release, but it is shown only for Escape or for
             // Right on page 37.
-            Form1 form = new Form1();
+            Form5 form = new Form5();
             switch (e.KeyCode)
             {
                 case Keys.Left:

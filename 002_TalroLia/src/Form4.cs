@@ -126,11 +126,11 @@ namespace TalroLia
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // Page 0x25 (37) is the last page. Going forward from it opens Form3, hides this form
+            // Page 0x25 (37) is the last page. Going forward from it opens Form5, hides this form
             // and resets the page to 0.
             if (Controlador.Control.c == 0x25)
             {
-                Form3 form = new Form3();
+                Form5 form = new Form5();
                 form.Show();
                 base.Hide();
                 Controlador.Control.c = 0;
@@ -406,7 +406,7 @@ namespace TalroLia
 
         private void Form4_KeyUp(object sender, KeyEventArgs e)
         {
-            Form3 form = new Form3();
+            Form5 form = new Form5();
             switch (e.KeyCode)
             {
                 case Keys.Left:
@@ -448,7 +448,7 @@ namespace TalroLia
                     }
                     break;
 
-                // Escape returns to Form3 from any page and resets the page to 0.
+                // Escape returns to Form5 from any page and resets the page to 0.
                 case Keys.Escape:
                     form.Show();
                     base.Hide();

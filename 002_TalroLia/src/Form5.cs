@@ -143,8 +143,9 @@ namespace TalroLia
 		// Methods For Mouse's Events.
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			//Creation and Open of WM - Form 6.
-			Form6 formWM = new Form6();
+			//Creation and Open of WM - Form 2, whose pictures are in Images\Form2.
+			Metodos.Model.form = 2;
+			Form2 formWM = new Form2();
 			// The new window is shown before this one hides, so one window stays on screen. Form5
 			// is only hidden, never closed, so its FormClosing handler, which exits the whole
 			// program, does not run here.
