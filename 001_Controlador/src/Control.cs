@@ -401,6 +401,65 @@ namespace Controlador
             }
         }
 
+        /// <summary>
+        /// Speaks the direction of game arrow i: 1 left, 2 up, 3 down, 4 right, as in WhiteArrow.
+        /// Nothing plays while Model.DesActSound is true.
+        /// </summary>
+        public static void arrowSound(int i)
+        {
+            if (Model.DesActSound == false)
+            {
+                // Model.lang true plays the Catalan files, false the Spanish ones.
+                if (Model.lang == true)
+                {
+                    switch (i)
+                    {
+                        case 1: new SoundPlayer(@"..\..\..\Sounds\GAME\cEsquerra.wav").Play(); break;
+                        case 2: new SoundPlayer(@"..\..\..\Sounds\GAME\cAmunt.wav").Play(); break;
+                        case 3: new SoundPlayer(@"..\..\..\Sounds\GAME\cAvall.wav").Play(); break;
+                        case 4: new SoundPlayer(@"..\..\..\Sounds\GAME\cDreta.wav").Play(); break;
+                    }
+                }
+                else
+                {
+                    switch (i)
+                    {
+                        case 1: new SoundPlayer(@"..\..\..\Sounds\GAME\sIzquierda.wav").Play(); break;
+                        case 2: new SoundPlayer(@"..\..\..\Sounds\GAME\sArriba.wav").Play(); break;
+                        case 3: new SoundPlayer(@"..\..\..\Sounds\GAME\sAbajo.wav").Play(); break;
+                        case 4: new SoundPlayer(@"..\..\..\Sounds\GAME\sDerecha.wav").Play(); break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The song of the level, the one Form5's song list gives it. It loops until stopSong.
+        /// </summary>
+        public static SoundPlayer song;
+
+        public static void gameSong(int i)
+        {
+            if (Model.DesActSound == false)
+            {
+                switch (i)
+                {
+                    case 1: song = new SoundPlayer(@"..\..\..\Sounds\GAME\song1.wav"); break;
+                    case 2: song = new SoundPlayer(@"..\..\..\Sounds\GAME\song2.wav"); break;
+                    case 3: song = new SoundPlayer(@"..\..\..\Sounds\GAME\song3.wav"); break;
+                    case 4: song = new SoundPlayer(@"..\..\..\Sounds\GAME\song4.wav"); break;
+                    case 5: song = new SoundPlayer(@"..\..\..\Sounds\GAME\song5.wav"); break;
+                }
+                song.PlayLooping();
+            }
+        }
+
+        public static void stopSong()
+        {
+            if (song != null)
+                song.Stop();
+        }
+
 
         /// <summary>
         /// Shared picture index read by NextImg, PreviousImg, Sound, Text, TextChB and TextChO. It
