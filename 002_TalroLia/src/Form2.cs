@@ -152,7 +152,7 @@ namespace TalroLia
             }
             else if (Controlador.Control.c < 0)
             {
-                Controlador.Control.c = 1;
+                Controlador.Control.c = 0;
                 this.LoadImage(Controlador.Control.NextImg());
                 this.LoadSound(Controlador.Control.Sound());
                 this.LoadText(Controlador.Control.Text());
@@ -216,11 +216,11 @@ namespace TalroLia
                         Controlador.Control.c = 0;
                         return;
                     }
-                    // Any c below 1, including 0 after a return to the start screen, is set to 1
-                    // before NextImg runs.
+                    // Any c below 1, including 0 after stepping back from page 1, is set to 0
+                    // before NextImg runs, so the page shown is page 1.
                     if (Controlador.Control.c < 1)
                     {
-                        Controlador.Control.c = 1;
+                        Controlador.Control.c = 0;
                         this.LoadImage(Controlador.Control.NextImg());
                         this.LoadSound(Controlador.Control.Sound());
                         this.LoadText(Controlador.Control.Text());

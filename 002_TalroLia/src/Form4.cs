@@ -137,7 +137,7 @@ namespace TalroLia
             }
             else if (Controlador.Control.c < 0)
             {
-                Controlador.Control.c = 1;
+                Controlador.Control.c = 0;
                 this.LoadImage(Controlador.Control.NextImg());
                 this.LoadSound(Controlador.Control.Sound());
                 this.LoadText(Controlador.Control.Text());
@@ -435,7 +435,7 @@ namespace TalroLia
                     }
                     else if (Controlador.Control.c < 1)
                     {
-                        Controlador.Control.c = 1;
+                        Controlador.Control.c = 0;
                         this.LoadImage(Controlador.Control.NextImg());
                         this.LoadSound(Controlador.Control.Sound());
                         this.LoadText(Controlador.Control.Text());

@@ -32,8 +32,8 @@ namespace TalroLia
 		private Button lvl4;
 		private Button lvl5;
 		private Button bback;
-		//State of language change.
-		private bool duo = false;
+		//State of language change: true while the menu is in Spanish.
+		private bool duo = !Metodos.Model.lang;
 		//State of song list.
 		private bool butGame = false;
 		/// <summary>
@@ -184,9 +184,9 @@ namespace TalroLia
 			//Command for change to language you.
 			if (!duo)
 			{
-				// duo starts false, so the first click sets lang false. Each later click flips
-				// both flags, and two clicks return to the first language. The flag is written
-				// before the texts are refreshed.
+				// duo follows lang, so the first click always switches the language. Each click
+				// flips both flags, and two clicks return to the first language. The flag is
+				// written before the texts are refreshed.
 				Metodos.Model.lang = false;
 				cambiarIdiomaAuto ();
 				duo = true;
