@@ -178,8 +178,12 @@ namespace TalroLia
         private void Form2_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Form5 is only hidden or shown, never closed here, so closing this window ends the
-            // whole application.
-            Application.Exit();
+            // whole application. Application.Exit closes every form with ApplicationExitCall, and
+            // under Mono a second Exit from here would recurse until the stack overflows.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
 
         private void Form2_KeyUp(object sender, KeyEventArgs e)

@@ -380,8 +380,9 @@ namespace TalroLia
 		//Exit of Preview Form.
 		private void Form5_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			//Close Preview Form.
-			Application.Exit ();
+			//Close Preview Form, unless Application.Exit is already closing every form (as in Form2).
+			if (e.CloseReason != CloseReason.ApplicationExitCall)
+				Application.Exit ();
 		}
 
 		//Opcion of Bottoms for Game: Story Mode.

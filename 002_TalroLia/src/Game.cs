@@ -119,8 +119,12 @@ namespace TalroLia
 
         private void Game_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Form5 is only hidden, so closing this window ends the whole application.
-            Application.Exit();
+            // Form5 is only hidden, so closing this window ends the whole application. As in Form2,
+            // no second Exit runs while Application.Exit is closing the forms.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
 
         protected override void Dispose(bool disposing)
