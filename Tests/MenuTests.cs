@@ -115,6 +115,8 @@ namespace Tests
 
             Ui.Call(menu, "bMus_Click");
             Assert.True(Metodos.Model.modeGame);
+            Assert.Equal("1 - Witch Doctor", Ui.Get<Label>(menu, "song1").Text);
+            Assert.Equal("", Ui.Get<Label>(menu, "label1").Text);
             Assert.True(Ui.Get<Button>(menu, "lvl5").Visible);
             Assert.False(Ui.Get<Button>(menu, "bIns").Enabled);
             Ui.Call(menu, "bIns_Click");

@@ -442,6 +442,7 @@ namespace TalroLia
 			Metodos.Model.modeGame = true;
 			//Call for second level of Game.
 			EnableButtonsGame ();
+			SelectSong ();
 			this.lvl1.Focus ();
 		}
 		void bMus_Enter(object sender, EventArgs e)
