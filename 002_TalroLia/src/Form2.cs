@@ -455,6 +455,7 @@ namespace TalroLia
             this.Text = "Tale";
             base.FormClosing += new FormClosingEventHandler(this.Form2_FormClosing);
             base.KeyUp += new KeyEventHandler(this.Form2_KeyUp);
+            base.Load += new EventHandler(this.Form3_Load_1);
             ((ISupportInitialize) this.pictureBox1).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
