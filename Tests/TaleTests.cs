@@ -94,6 +94,7 @@ namespace Tests
         {
             Form2 tale = Turn(OpenTale(), Keys.Right, Keys.Escape);
             Assert.False(tale.Visible);
+            Assert.False(Ui.Get<Timer>(tale, "timer1").Enabled);
             Assert.Equal(0, Controlador.Control.c);
             Assert.True(Ui.Shown<Form5>().Visible);
         }

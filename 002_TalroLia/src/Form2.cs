@@ -142,12 +142,13 @@ namespace TalroLia
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // 0x25 is page 37. Moving forward from it returns to the start screen and resets c to
-            // 0, so the story begins again next time.
+            // 0x25 is page 37. Moving forward from it returns to the start screen, stops this
+            // hidden page's narration and resets c to 0, so the story begins again next time.
             if (Controlador.Control.c == 0x25)
             {
                 new Form5().Show();
                 base.Hide();
+                this.timer1.Stop();
                 Controlador.Control.c = 0;
             }
             else if (Controlador.Control.c < 0)
@@ -217,6 +218,7 @@ namespace TalroLia
                     {
                         form.Show();
                         base.Hide();
+                        this.timer1.Stop();
                         Controlador.Control.c = 0;
                         return;
                     }
@@ -238,6 +240,7 @@ namespace TalroLia
                 case Keys.Escape:
                     form.Show();
                     base.Hide();
+                    this.timer1.Stop();
                     Controlador.Control.c = 0;
                     return;
             }

@@ -126,13 +126,14 @@ namespace TalroLia
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // Page 0x25 (37) is the last page. Going forward from it opens Form5, hides this form
-            // and resets the page to 0.
+            // Page 0x25 (37) is the last page. Going forward from it opens Form5, hides this form,
+            // stops its narration and resets the page to 0.
             if (Controlador.Control.c == 0x25)
             {
                 Form5 form = new Form5();
                 form.Show();
                 base.Hide();
+                this.timer1.Stop();
                 Controlador.Control.c = 0;
             }
             else if (Controlador.Control.c < 0)
@@ -431,6 +432,7 @@ namespace TalroLia
                     {
                         form.Show();
                         base.Hide();
+                        this.timer1.Stop();
                         Controlador.Control.c = 0;
                     }
                     else if (Controlador.Control.c < 1)
@@ -448,10 +450,12 @@ namespace TalroLia
                     }
                     break;
 
-                // Escape returns to Form5 from any page and resets the page to 0.
+                // Escape returns to Form5 from any page, stops the narration and resets the page
+                // to 0.
                 case Keys.Escape:
                     form.Show();
                     base.Hide();
+                    this.timer1.Stop();
                     Controlador.Control.c = 0;
                     break;
             }
