@@ -30,6 +30,7 @@ namespace TalroLia
         private Label limg_31O;
         private Label limg_8;
         private PictureBox pictureBox1;
+        private Font textFont = new Font("Verdana", 17f, FontStyle.Bold, GraphicsUnit.Point);
         private Timer timer1;
 
         public Form2()
@@ -470,7 +471,7 @@ namespace TalroLia
         /// </summary>
         public void LabelBernat(Label l)
         {
-            l.Font = new Font("Verdana", 17f, FontStyle.Bold, GraphicsUnit.Point);
+            l.Font = this.textFont;
             l.ForeColor = Color.DarkGreen;
             l.BackColor = Color.White;
             l.BorderStyle = BorderStyle.FixedSingle;
@@ -481,7 +482,7 @@ namespace TalroLia
         /// </summary>
         public void LabelOs(Label l)
         {
-            l.Font = new Font("Verdana", 17f, FontStyle.Bold, GraphicsUnit.Point);
+            l.Font = this.textFont;
             l.ForeColor = Color.SaddleBrown;
             l.BackColor = Color.White;
             l.BorderStyle = BorderStyle.FixedSingle;
@@ -492,8 +493,13 @@ namespace TalroLia
             try
             {
                 // Failures are swallowed, so a missing image leaves the previous background in
-                // place.
+                // place. A replaced background is disposed, which frees its file.
+                Image image = base.BackgroundImage;
                 base.BackgroundImage = Image.FromFile(path);
+                if (image != null)
+                {
+                    image.Dispose();
+                }
                 this.timer1.Stop();
                 // The timer is restarted on every successful page change, so the 15-second repeat
                 // counts from when the new page appeared. If Image.FromFile throws, the old
@@ -529,7 +535,7 @@ namespace TalroLia
             if (!Metodos.Model.DesActText)
             {
                 this.label1.Visible = true;
-                this.label1.Font = new Font("Verdana", 17f, FontStyle.Bold, GraphicsUnit.Point);
+                this.label1.Font = this.textFont;
                 this.label1.ForeColor = Color.Black;
                 this.label1.BackColor = Color.White;
                 this.label1.Text = text;

@@ -34,6 +34,8 @@ namespace TalroLia
         private Label limg_17;
         private Label limg_11;
         private Timer timer1;
+        private Font captionFont = new Font("Verdana", 16f, FontStyle.Bold, GraphicsUnit.Point);
+        private Font bubbleFont = new Font("Verdana", 14f, FontStyle.Bold, GraphicsUnit.Point);
         private IContainer components = null;
 
         public Form4()
@@ -55,8 +57,14 @@ namespace TalroLia
             try
             {
                 // If the file can't be loaded, the catch below swallows the error. The old
-                // background stays, and the timer is not restarted.
+                // background stays, and the timer is not restarted. A replaced background is
+                // disposed, which frees its file.
+                Image image = this.BackgroundImage;
                 this.BackgroundImage = Image.FromFile(path);
+                if (image != null)
+                {
+                    image.Dispose();
+                }
                 // Restarting the timer on each successful page change gives the new narration a
                 // full 15 seconds before the first replay. Without the restart, a replay could
                 // fire just after a page turn.
@@ -92,7 +100,7 @@ namespace TalroLia
             if (!Metodos.Model.DesActText)
             {
                 this.label1.Visible = true;
-                this.label1.Font = new Font("Verdana", 16f, FontStyle.Bold, GraphicsUnit.Point);
+                this.label1.Font = this.captionFont;
                 this.label1.ForeColor = Color.Black;
                 this.label1.BackColor = Color.White;
                 this.label1.Text = text;
@@ -344,7 +352,7 @@ namespace TalroLia
         /// </summary>
         public void LabelBernat(Label l)
         {
-            l.Font = new Font("Verdana", 14f, FontStyle.Bold, GraphicsUnit.Point);
+            l.Font = this.bubbleFont;
             l.ForeColor = Color.DarkGreen;
             l.BackColor = Color.White;
             l.BorderStyle = BorderStyle.FixedSingle;
@@ -355,7 +363,7 @@ namespace TalroLia
         /// </summary>
         public void LabelOs(Label l)
         {
-            l.Font = new Font("Verdana", 14f, FontStyle.Bold, GraphicsUnit.Point);
+            l.Font = this.bubbleFont;
             l.ForeColor = Color.SaddleBrown;
             l.BackColor = Color.White;
             l.BorderStyle = BorderStyle.FixedSingle;
