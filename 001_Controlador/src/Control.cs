@@ -326,7 +326,9 @@ namespace Controlador
             SoundPlayer lc5 = new SoundPlayer(@"..\..\..\Sounds\LEVELS\5c.wav");
 
             // When Model.lang is true the "cc" files are played; otherwise the "c" files are. Any
-            // i outside 1 to 5 plays nothing.
+            // i outside 1 to 5 plays nothing, and nothing plays while Model.DesActSound is true.
+            if (Model.DesActSound == true)
+                return;
             if (Model.lang == true)
             {
                 switch (i)
