@@ -378,8 +378,12 @@ namespace TalroLia
         private void Form4_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Other forms may only be hidden, so closing this window ends the whole application
-            // instead of leaving it running unseen.
-            Application.Exit();
+            // instead of leaving it running unseen. Application.Exit closes every form with
+            // ApplicationExitCall, and under Mono a second Exit from here would recurse.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
 
         private void Form3_Load_1(object sender, EventArgs e)
