@@ -247,7 +247,7 @@ namespace TalroLia
             }
         }
 
-        private void Form3_Load_1(object sender, EventArgs e)
+        private void Form2_Load(object sender, EventArgs e)
         {
             this.SetFeatureToAllControls(base.Controls);
         }
@@ -459,7 +459,7 @@ namespace TalroLia
             this.Text = "Tale";
             base.FormClosing += new FormClosingEventHandler(this.Form2_FormClosing);
             base.KeyUp += new KeyEventHandler(this.Form2_KeyUp);
-            base.Load += new EventHandler(this.Form3_Load_1);
+            base.Load += new EventHandler(this.Form2_Load);
             ((ISupportInitialize) this.pictureBox1).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();

@@ -386,7 +386,7 @@ namespace TalroLia
             }
         }
 
-        private void Form3_Load_1(object sender, EventArgs e)
+        private void Form4_Load(object sender, EventArgs e)
         {
             this.SetFeatureToAllControls(this.Controls);
         }
