@@ -41,8 +41,8 @@ namespace TalroLia
             this.LoadImage(Controlador.Control.NextImg());
             this.LoadText(Controlador.Control.Text());
             this.LoadSound(Controlador.Control.Sound());
-            // 0x3a98 is 15000 ms, so the page's narration repeats every 15 seconds.
-            this.timer1.Interval = 0x3a98;
+            // The page's narration repeats every 15 seconds.
+            this.timer1.Interval = 15000;
             this.timer1.Start();
         }
 
@@ -82,40 +82,40 @@ namespace TalroLia
             {
                 this.limg_15.Visible = false;
             }
-            if (Controlador.Control.c != 0x11)
+            if (Controlador.Control.c != 17)
             {
                 this.limg_17.Visible = false;
             }
-            if (Controlador.Control.c != 0x13)
+            if (Controlador.Control.c != 19)
             {
                 this.limg_19.Visible = false;
             }
-            if (Controlador.Control.c != 0x15)
+            if (Controlador.Control.c != 21)
             {
                 this.limg_21O.Visible = false;
                 this.limg_21B.Visible = false;
             }
-            if (Controlador.Control.c != 0x16)
+            if (Controlador.Control.c != 22)
             {
                 this.limg_22.Visible = false;
             }
-            if (Controlador.Control.c != 0x17)
+            if (Controlador.Control.c != 23)
             {
                 this.limg_23.Visible = false;
             }
-            if (Controlador.Control.c != 0x18)
+            if (Controlador.Control.c != 24)
             {
                 this.limg_24.Visible = false;
             }
-            if (Controlador.Control.c != 0x1a)
+            if (Controlador.Control.c != 26)
             {
                 this.limg_26.Visible = false;
             }
-            if (Controlador.Control.c != 0x1d)
+            if (Controlador.Control.c != 29)
             {
                 this.limg_29.Visible = false;
             }
-            if (Controlador.Control.c != 0x1f)
+            if (Controlador.Control.c != 31)
             {
                 this.limg_31B.Visible = false;
                 this.limg_31O.Visible = false;
@@ -143,9 +143,9 @@ namespace TalroLia
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // 0x25 is page 37. Moving forward from it returns to the start screen, stops this
+            // Page 37 is the last. Moving forward from it returns to the start screen, stops this
             // hidden page's narration and resets c to 0, so the story begins again next time.
-            if (Controlador.Control.c == 0x25)
+            if (Controlador.Control.c == 37)
             {
                 new Form5().Show();
                 base.Hide();
@@ -215,7 +215,7 @@ namespace TalroLia
                 case Keys.Right:
                     // This is the same end-of-story rule as button2_Click, where page 37 returns
                     // to the start screen.
-                    if (Controlador.Control.c == 0x25)
+                    if (Controlador.Control.c == 37)
                     {
                         form.Show();
                         base.Hide();
@@ -504,7 +504,7 @@ namespace TalroLia
                 // The timer is restarted on every successful page change, so the 15-second repeat
                 // counts from when the new page appeared. If Image.FromFile throws, the old
                 // background stays and the timer keeps its old schedule.
-                this.timer1.Interval = 0x3a98;
+                this.timer1.Interval = 15000;
                 this.timer1.Start();
             }
             catch (Exception)
@@ -595,23 +595,23 @@ namespace TalroLia
                     this.pictureBox1.Visible = false;
                     break;
 
-                case 0x10:
+                case 16:
                     this.pictureBox1.Visible = true;
                     break;
 
-                case 0x11:
+                case 17:
                     this.limg_17.Visible = true;
                     this.limg_17.Text = Controlador.Control.TextChB();
                     this.LabelBernat(this.limg_17);
                     break;
 
-                case 0x13:
+                case 19:
                     this.limg_19.Visible = true;
                     this.limg_19.Text = Controlador.Control.TextChB();
                     this.LabelBernat(this.limg_19);
                     break;
 
-                case 0x15:
+                case 21:
                     this.limg_21O.Visible = true;
                     this.limg_21O.Text = Controlador.Control.TextChO();
                     this.LabelOs(this.limg_21O);
@@ -621,39 +621,39 @@ namespace TalroLia
                     this.pictureBox1.Visible = true;
                     break;
 
-                case 0x16:
+                case 22:
                     this.limg_22.Visible = true;
                     this.limg_22.Text = Controlador.Control.TextChO();
                     this.LabelOs(this.limg_22);
                     this.pictureBox1.Visible = false;
                     break;
 
-                case 0x17:
+                case 23:
                     this.limg_23.Visible = true;
                     this.limg_23.Text = Controlador.Control.TextChB();
                     this.LabelBernat(this.limg_23);
                     this.pictureBox1.Visible = true;
                     break;
 
-                case 0x18:
+                case 24:
                     this.limg_24.Visible = true;
                     this.limg_24.Text = Controlador.Control.TextChB();
                     this.LabelBernat(this.limg_24);
                     break;
 
-                case 0x1a:
+                case 26:
                     this.limg_26.Visible = true;
                     this.limg_26.Text = Controlador.Control.TextChB();
                     this.LabelBernat(this.limg_26);
                     break;
 
-                case 0x1d:
+                case 29:
                     this.limg_29.Visible = true;
                     this.limg_29.Text = Controlador.Control.TextChO();
                     this.LabelOs(this.limg_29);
                     break;
 
-                case 0x1f:
+                case 31:
                     this.limg_31O.Visible = true;
                     this.limg_31O.Text = Controlador.Control.TextChO();
                     this.LabelOs(this.limg_31O);

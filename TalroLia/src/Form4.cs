@@ -134,9 +134,9 @@ namespace TalroLia
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // Page 0x25 (37) is the last page. Going forward from it opens Form5, hides this form,
+            // Page 37 is the last page. Going forward from it opens Form5, hides this form,
             // stops its narration and resets the page to 0.
-            if (Controlador.Control.c == 0x25)
+            if (Controlador.Control.c == 37)
             {
                 Form5 form = new Form5();
                 form.Show();
@@ -186,40 +186,40 @@ namespace TalroLia
             {
                 this.limg_15.Visible = false;
             }
-            if (Controlador.Control.c != 0x11)
+            if (Controlador.Control.c != 17)
             {
                 this.limg_17.Visible = false;
             }
-            if (Controlador.Control.c != 0x13)
+            if (Controlador.Control.c != 19)
             {
                 this.limg_19.Visible = false;
             }
-            if (Controlador.Control.c != 0x15)
+            if (Controlador.Control.c != 21)
             {
                 this.limg_21O.Visible = false;
                 this.limg_21B.Visible = false;
             }
-            if (Controlador.Control.c != 0x16)
+            if (Controlador.Control.c != 22)
             {
                 this.limg_22.Visible = false;
             }
-            if (Controlador.Control.c != 0x17)
+            if (Controlador.Control.c != 23)
             {
                 this.limg_23.Visible = false;
             }
-            if (Controlador.Control.c != 0x18)
+            if (Controlador.Control.c != 24)
             {
                 this.limg_24.Visible = false;
             }
-            if (Controlador.Control.c != 0x1a)
+            if (Controlador.Control.c != 26)
             {
                 this.limg_26.Visible = false;
             }
-            if (Controlador.Control.c != 0x1d)
+            if (Controlador.Control.c != 29)
             {
                 this.limg_29.Visible = false;
             }
-            if (Controlador.Control.c != 0x1f)
+            if (Controlador.Control.c != 31)
             {
                 this.limg_31B.Visible = false;
                 this.limg_31O.Visible = false;
@@ -277,23 +277,23 @@ namespace TalroLia
                     this.pictureBox1.Visible = false;
                     break;
 
-                case 0x10:
+                case 16:
                     this.pictureBox1.Visible = true;
                     break;
 
-                case 0x11:
+                case 17:
                     this.limg_17.Visible = true;
                     this.limg_17.Text = Controlador.Control.TextChB();
                     this.LabelBernat(this.limg_17);
                     break;
 
-                case 0x13:
+                case 19:
                     this.limg_19.Visible = true;
                     this.limg_19.Text = Controlador.Control.TextChB();
                     this.LabelBernat(this.limg_19);
                     break;
 
-                case 0x15:
+                case 21:
                     this.limg_21O.Visible = true;
                     this.limg_21O.Text = Controlador.Control.TextChO();
                     this.LabelOs(this.limg_21O);
@@ -303,39 +303,39 @@ namespace TalroLia
                     this.pictureBox1.Visible = true;
                     break;
 
-                case 0x16:
+                case 22:
                     this.limg_22.Visible = true;
                     this.limg_22.Text = Controlador.Control.TextChO();
                     this.LabelOs(this.limg_22);
                     this.pictureBox1.Visible = false;
                     break;
 
-                case 0x17:
+                case 23:
                     this.limg_23.Visible = true;
                     this.limg_23.Text = Controlador.Control.TextChB();
                     this.LabelBernat(this.limg_23);
                     this.pictureBox1.Visible = true;
                     break;
 
-                case 0x18:
+                case 24:
                     this.limg_24.Visible = true;
                     this.limg_24.Text = Controlador.Control.TextChB();
                     this.LabelBernat(this.limg_24);
                     break;
 
-                case 0x1a:
+                case 26:
                     this.limg_26.Visible = true;
                     this.limg_26.Text = Controlador.Control.TextChB();
                     this.LabelBernat(this.limg_26);
                     break;
 
-                case 0x1d:
+                case 29:
                     this.limg_29.Visible = true;
                     this.limg_29.Text = Controlador.Control.TextChO();
                     this.LabelOs(this.limg_29);
                     break;
 
-                case 0x1f:
+                case 31:
                     this.limg_31O.Visible = true;
                     this.limg_31O.Text = Controlador.Control.TextChO();
                     this.LabelOs(this.limg_31O);
@@ -440,7 +440,7 @@ namespace TalroLia
                     break;
 
                 case Keys.Right:
-                    if (Controlador.Control.c == 0x25)
+                    if (Controlador.Control.c == 37)
                     {
                         form.Show();
                         base.Hide();
