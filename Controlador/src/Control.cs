@@ -84,16 +84,14 @@ namespace Controlador
             // without moving it, so call them after NextImg or PreviousImg to get the data for the
             // picture now shown.
             c++;
-            string somestring = Model.PathImages(c);
-            return somestring;
+            return Model.PathImages(c);
             //Cridem a la funció , i ens retorna l`String
         }
         public static string PreviousImg()
         {
             // Same order as NextImg: step back first, then fetch the path for the new index.
             c--;
-            string somestring = Model.PathImages(c);
-            return somestring;
+            return Model.PathImages(c);
             //Cridem a la funció anterior i ens retorna l`string
         }
         /// <summary>
@@ -101,14 +99,12 @@ namespace Controlador
         /// </summary>
         public static string Sound()
         {
-            string somesound = Model.PathSound(c);
-            return somesound;
+            return Model.PathSound(c);
             //Cridem a la funció de so i ens retorna l`string
         }
         public static string Text()
         {
-            string sometext = Model.Text(c);                        //S`obte el text de la imatge
-            return sometext;
+            return Model.Text(c);                        //S`obte el text de la imatge
             //Cridem a la funció que retorna el text que guarda l`string
         }
 
