@@ -163,51 +163,51 @@ namespace Controlador
         /// </summary>
         public static string TextChB()
         {
-            string b7 = "";
+            string text = "";
             switch (c)
             {
                 case 3:
-                    b7 = Model.TextBernat(c);
+                    text = Model.TextBernat(c);
 
                     break;
                 case 8:
-                    b7 = Model.TextBernat(c);
+                    text = Model.TextBernat(c);
 
                     break;
                 case 13:
-                    b7 = Model.TextBernat(c);
+                    text = Model.TextBernat(c);
 
                     break;
                 case 17:
-                   b7 = Model.TextBernat(c);
+                   text = Model.TextBernat(c);
 
                     break;
                 case 19:
-                    b7 = Model.TextBernat(c);
+                    text = Model.TextBernat(c);
 
                     break;
                 case 21:
-                    b7 = Model.TextBernat(c);
+                    text = Model.TextBernat(c);
 
                     break;
                 case 23:
-                    b7 = Model.TextBernat(c);
+                    text = Model.TextBernat(c);
 
                     break;
                 case 24:
-                    b7 = Model.TextBernat(c);
+                    text = Model.TextBernat(c);
 
                     break;
                 case 26:
-                    b7 = Model.TextBernat(c);
+                    text = Model.TextBernat(c);
 
                     break;
                 case 31:
-                    b7 = Model.TextBernat(c);
+                    text = Model.TextBernat(c);
 
                     break;
             }
-            return b7;
+            return text;
         }
         /// <summary>
         /// Only the listed indexes with a TextOs call return text. Cases 12, 14 and 30 fall through
@@ -215,38 +215,38 @@ namespace Controlador
         /// </summary>
         public static string TextChO()
         {
-            string b7 = "";
+            string text = "";
             switch (c)
             {
                 case 11:
-                    b7 = Model.TextOs(c);
+                    text = Model.TextOs(c);
                     break;
                 case 12:
                     break;
                 case 13:
-                    b7 = Model.TextOs(c);
+                    text = Model.TextOs(c);
                     break;
                 case 14:
                     break;
                 case 15:
-                    b7 = Model.TextOs(c);
+                    text = Model.TextOs(c);
                     break;
                 case 21:
-                    b7 = Model.TextOs(c);
+                    text = Model.TextOs(c);
                     break;
                 case 22:
-                    b7 = Model.TextOs(c);
+                    text = Model.TextOs(c);
                     break;
                 case 29:
-                   b7 = Model.TextOs(c);
+                   text = Model.TextOs(c);
                     break;
                 case 30:
                     break;
                 case 31:
-                    b7 = Model.TextOs(c);
+                    text = Model.TextOs(c);
                     break;
             }
-            return b7;
+            return text;
         }
         /// <summary>
         /// The parameter c hides the static picture index, so this lookup depends only on the
@@ -254,26 +254,26 @@ namespace Controlador
         /// </summary>
         public static string WhiteArrow(int c)
         {
-            string b7 = "";
+            string path = "";
 
             switch (c)
             {
 
                 case 1:
-                    b7 = Model.WhiteArrowPath(c);
+                    path = Model.WhiteArrowPath(c);
                     break;
                 case 2:
-                    b7 = Model.WhiteArrowPath(c);
+                    path = Model.WhiteArrowPath(c);
                     break;
                 case 3:
-                    b7 = Model.WhiteArrowPath(c);
+                    path = Model.WhiteArrowPath(c);
                     break;
                 case 4:
-                    b7 = Model.WhiteArrowPath(c);
+                    path = Model.WhiteArrowPath(c);
                     break;
 
             }
-            return b7;
+            return path;
         }
         /// <summary>
         /// As in WhiteArrow, the argument shadows the static c, and values outside 1 to 4 give an
@@ -281,25 +281,25 @@ namespace Controlador
         /// </summary>
         public static string BlackArrow(int c)
         {
-            string b7 = "";
+            string path = "";
 
             switch (c)
             {
                 case 1:
-                    b7 = Model.BlackArrowPath(c);
+                    path = Model.BlackArrowPath(c);
                     break;
                 case 2:
-                    b7 = Model.BlackArrowPath(c);
+                    path = Model.BlackArrowPath(c);
                     break;
                 case 3:
-                    b7 = Model.BlackArrowPath(c);
+                    path = Model.BlackArrowPath(c);
                     break;
                 case 4:
-                    b7 = Model.BlackArrowPath(c);
+                    path = Model.BlackArrowPath(c);
                     break;
 
             }
-            return b7;
+            return path;
         }
 
         public static int formToBack = 5;
