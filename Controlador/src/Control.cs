@@ -42,39 +42,39 @@ namespace Controlador
         /// </summary>
         public static void startSoundOP1()
         {
-            if (!Metodos.Model.DesActSound)
+            if (!Model.DesActSound)
             {
-                Metodos.Model.startSoundOP1().Play();
+                Model.startSoundOP1().Play();
             }
         }
 
         public static void startSoundOP2()
         {
-            if (!Metodos.Model.DesActSound)
+            if (!Model.DesActSound)
             {
-                Metodos.Model.startSoundOP2().Play();
+                Model.startSoundOP2().Play();
             }
         }
 
         public static void startSoundOP3()
         {
-            if (!Metodos.Model.DesActSound)
+            if (!Model.DesActSound)
             {
-                Metodos.Model.startSoundOP3().Play();
+                Model.startSoundOP3().Play();
             }
         }
         public static void startSoundOP4()
         {
-            if (!Metodos.Model.DesActSound)
+            if (!Model.DesActSound)
             {
-                Metodos.Model.startSoundOP4().Play();
+                Model.startSoundOP4().Play();
             }
         }
         public static void startSoundOP6()
         {
-            if (!Metodos.Model.DesActSound)
+            if (!Model.DesActSound)
             {
-                Metodos.Model.startSoundOP6().Play();
+                Model.startSoundOP6().Play();
             }
         }
 
