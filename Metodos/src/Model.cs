@@ -207,11 +207,10 @@ namespace Metodos
         {
             SoundPlayer sound = null;
             if (DesActSound != true)
-                if (DesActSound != true)
-                    if (lang == false)
-                        sound = new SoundPlayer(@"..\..\..\Sounds\Menu\SDESS.wav");
-                    else
-                        sound = new SoundPlayer(@"..\..\..\Sounds\Menu\SDESC.wav");
+                if (lang == false)
+                    sound = new SoundPlayer(@"..\..\..\Sounds\Menu\SDESS.wav");
+                else
+                    sound = new SoundPlayer(@"..\..\..\Sounds\Menu\SDESC.wav");
             return sound;
         }
         /// <summary>
