@@ -33,9 +33,9 @@ namespace TalroLia
 		private Button lvl5;
 		private Button bback;
 		//State of language change: true while the menu is in Spanish.
-		private bool duo = !Metodos.Model.lang;
+		private bool inSpanish = !Metodos.Model.lang;
 		//State of song list.
-		private bool butGame = false;
+		private bool songListShown = false;
 		/// <summary>
 		/// Dispose only disposes this container when it is not null.
 		/// </summary>
@@ -182,21 +182,21 @@ namespace TalroLia
 		private void button2_Click(object sender, System.EventArgs e)
 		{
 			//Command for change to language you.
-			if (!duo)
+			if (!inSpanish)
 			{
-				// duo follows lang, so the first click always switches the language. Each click
-				// flips both flags, and two clicks return to the first language. The flag is
+				// inSpanish follows lang, so the first click always switches the language. Each
+				// click flips both flags, and two clicks return to the first language. The flag is
 				// written before the texts are refreshed.
 				Metodos.Model.lang = false;
 				cambiarIdiomaAuto ();
-				duo = true;
+				inSpanish = true;
 			}
 				//Command for change to language you.
 			else
 			{
 				Metodos.Model.lang = true;
 				cambiarIdiomaAuto ();
-				duo = false;
+				inSpanish = false;
 			}
 		}
 		private void button2_Enter(object sender, System.EventArgs e)
@@ -339,7 +339,7 @@ namespace TalroLia
 		private void SelectSong()
 		{
 			// The song labels get their style before their text. label1 and label2 are blanked so
-			// the list does not overlap the titles, and butGame records that the list is shown.
+			// the list does not overlap the titles, and songListShown records that it is shown.
 			TextSong (song1);
 			song1.Text = "1 - Witch Doctor";
 			TextSong (song2);
@@ -352,7 +352,7 @@ namespace TalroLia
 			song5.Text = "5 - Dubstep Gun";
 			label1.Text = "";
 			label2.Text = "";
-			butGame = true;
+			songListShown = true;
 		}
 		//Method for configure text of songs of game.
 		private void TextSong(Label l)
@@ -482,10 +482,9 @@ namespace TalroLia
 			//Configuration for Level 1.
 			Controlador.Control.gameLevel = 1;
 			//Opening of Game.
-			Game lvl1=new Game();
-			// The local lvl1 hides the field of the same name, so here lvl1 is the Game window,
-			// not the button. gameLevel is set before the Game is created.
-			lvl1.Show();
+			Game game=new Game();
+			// gameLevel is set before the Game is created.
+			game.Show();
 			//Hide Main - Form 5.
 			this.Hide ();
 		}
@@ -531,8 +530,8 @@ namespace TalroLia
 			//Configuration for Level 2.
 			Controlador.Control.gameLevel = 2;
 			//Opening of Game.
-			Game lvl2=new Game();
-			lvl2.Show();
+			Game game=new Game();
+			game.Show();
 			//Hide Main - Form 5.
 			this.Hide ();
 		}
@@ -565,8 +564,8 @@ namespace TalroLia
 			//Configuration for Level 3.
 			Controlador.Control.gameLevel = 3;
 			//Opening of Game.
-			Game lvl3=new Game();
-			lvl3.Show();
+			Game game=new Game();
+			game.Show();
 			//Hide Main - Form 5.
 			this.Hide ();
 		}
@@ -599,8 +598,8 @@ namespace TalroLia
 			//Configuration for Level 4.
 			Controlador.Control.gameLevel = 4;
 			//Opening of Game.
-			Game lvl4=new Game();
-			lvl4.Show();
+			Game game=new Game();
+			game.Show();
 			//Hide Main - Form 5.
 			this.Hide ();
 		}
@@ -633,8 +632,8 @@ namespace TalroLia
 			//Configuration for Level 5.
 			Controlador.Control.gameLevel = 5;
 			//Opening of Game.
-			Game lvl5=new Game();
-			lvl5.Show();
+			Game game=new Game();
+			game.Show();
 			//Hide Main - Form 5.
 			this.Hide ();
 		}
