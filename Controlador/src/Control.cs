@@ -249,53 +249,52 @@ namespace Controlador
             return text;
         }
         /// <summary>
-        /// The parameter c hides the static picture index, so this lookup depends only on the
-        /// argument. Values outside 1 to 4 return an empty string.
+        /// The picture of arrow i: 1 previous, 2 up, 3 down, 4 next. It does not read the page
+        /// index c. Values outside 1 to 4 return an empty string.
         /// </summary>
-        public static string WhiteArrow(int c)
+        public static string WhiteArrow(int i)
         {
             string path = "";
 
-            switch (c)
+            switch (i)
             {
 
                 case 1:
-                    path = Model.WhiteArrowPath(c);
+                    path = Model.WhiteArrowPath(i);
                     break;
                 case 2:
-                    path = Model.WhiteArrowPath(c);
+                    path = Model.WhiteArrowPath(i);
                     break;
                 case 3:
-                    path = Model.WhiteArrowPath(c);
+                    path = Model.WhiteArrowPath(i);
                     break;
                 case 4:
-                    path = Model.WhiteArrowPath(c);
+                    path = Model.WhiteArrowPath(i);
                     break;
 
             }
             return path;
         }
         /// <summary>
-        /// As in WhiteArrow, the argument shadows the static c, and values outside 1 to 4 give an
-        /// empty string.
+        /// As in WhiteArrow, values outside 1 to 4 give an empty string.
         /// </summary>
-        public static string BlackArrow(int c)
+        public static string BlackArrow(int i)
         {
             string path = "";
 
-            switch (c)
+            switch (i)
             {
                 case 1:
-                    path = Model.BlackArrowPath(c);
+                    path = Model.BlackArrowPath(i);
                     break;
                 case 2:
-                    path = Model.BlackArrowPath(c);
+                    path = Model.BlackArrowPath(i);
                     break;
                 case 3:
-                    path = Model.BlackArrowPath(c);
+                    path = Model.BlackArrowPath(i);
                     break;
                 case 4:
-                    path = Model.BlackArrowPath(c);
+                    path = Model.BlackArrowPath(i);
                     break;
 
             }
